@@ -253,6 +253,8 @@ namespace XtremeSuiteControls
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(107)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PropExchange CreatePropExchange();
+        [DispId(108)]
+        public virtual extern ResourceImages ResourceImages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(108)] get; }
     }
 
     /// <summary>
@@ -376,5 +378,282 @@ namespace XtremeSuiteControls
         public virtual extern bool CreateFromXML([MarshalAs(UnmanagedType.BStr)] string XMLString, [MarshalAs(UnmanagedType.BStr)] string Section, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Parameters);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();
+    }
+
+    [ComImport, Guid("6B336042-95EE-4995-8567-2885330D8681"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DPushButton
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("6B336042-95EE-4995-8567-2885330D8681"), CoClass(typeof(PushButtonClass))]
+    public interface PushButton : _DPushButton, _DPushButtonEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPushButtonEvents_Event
+    {
+    }
+
+    [ComImport, Guid("48DF78D1-D946-45A0-9885-2CFDC0F8850C"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DProgressBar
+    {
+        [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(11)]
+        void RefreshBar();
+    }
+
+    [ComImport, Guid("48DF78D1-D946-45A0-9885-2CFDC0F8850C"), CoClass(typeof(ProgressBarClass))]
+    public interface ProgressBar : _DProgressBar, _DProgressBarEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DProgressBarEvents_Event
+    {
+    }
+
+    [ComImport, Guid("EACF12C3-6B53-4CF6-868C-CF918C30CB19"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DRadioButton
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("EACF12C3-6B53-4CF6-868C-CF918C30CB19"), CoClass(typeof(RadioButtonClass))]
+    public interface RadioButton : _DRadioButton, _DRadioButtonEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DRadioButtonEvents_Event
+    {
+    }
+
+    [ComImport, Guid("FD6ED3B1-C933-4478-ABCF-CFA72661A785"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DResizer
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(16)]
+        void AddControl([MarshalAs(UnmanagedType.BStr)] string Name, int x, int y, int Width, int Height);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("FD6ED3B1-C933-4478-ABCF-CFA72661A785"), CoClass(typeof(ResizerClass))]
+    public interface Resizer : _DResizer, _DResizerEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DResizerEvents_Event
+    {
+    }
+
+    [ComImport, Guid("63EDA72F-D2B6-46B2-807F-61659F343489"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DSlider
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("63EDA72F-D2B6-46B2-807F-61659F343489"), CoClass(typeof(SliderClass))]
+    public interface Slider : _DSlider, _DSliderEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DSliderEvents_Event
+    {
+    }
+
+    [ComImport, Guid("4A5BA065-FD9A-4A6E-9D1B-32E553CF1093"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DScrollBar
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("4A5BA065-FD9A-4A6E-9D1B-32E553CF1093"), CoClass(typeof(ScrollBarClass))]
+    public interface ScrollBar : _DScrollBar, _DScrollBarEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DScrollBarEvents_Event
+    {
+    }
+
+    [ComImport, Guid("C59EDC11-550A-4612-8D1B-9DEF7B338D84"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ISuiteControlsGlobalSettings
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(107)] [return: MarshalAs(UnmanagedType.Interface)]
+        PropExchange CreatePropExchange();
+        [DispId(108)]
+        ResourceImages ResourceImages { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(108)] get; }
+    }
+
+    [ComImport, Guid("C59EDC11-550A-4612-8D1B-9DEF7B338D84"), CoClass(typeof(SuiteControlsGlobalSettingsClass))]
+    public interface SuiteControlsGlobalSettings : ISuiteControlsGlobalSettings
+    {
+    }
+
+    [ComImport, Guid("FE499097-CB49-46A4-802F-E97947298BCA"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DTabControl
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.Interface)]
+        TabControlItem InsertItem(int Index, [MarshalAs(UnmanagedType.BStr)] string Caption, [ComAliasName("stdole.OLE_HANDLE")] int Child, int Image);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
+        void SetImageList([MarshalAs(UnmanagedType.IDispatch)] object ImageList);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void RemoveItem(int Index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)]
+        TabControlItem Item(int Index);
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void RemoveAll();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] [return: MarshalAs(UnmanagedType.Interface)]
+        TabControlItem HitTest(int x, int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(13)]
+        void ShowNavigateButton(XTPTabNavigateButton Button, XTPTabNavigateButtonFlags Flags);
+        [DispId(15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetClientRect(out int Left, out int Top, out int Right, out int Bottom);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("FE499097-CB49-46A4-802F-E97947298BCA"), CoClass(typeof(TabControlClass))]
+    public interface TabControl : _DTabControl, _DTabControlEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DTabControlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("D49E1C34-8A5C-4DB4-938A-60AB7761CF09"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ITabControlItem
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(11)]
+        void Move(int Index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(13)]
+        void GetRect(out int Left, out int Top, out int Right, out int Bottom);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
+        void EnsureVisible();
+    }
+
+    [ComImport, Guid("D49E1C34-8A5C-4DB4-938A-60AB7761CF09"), CoClass(typeof(TabControlItemClass))]
+    public interface TabControlItem : ITabControlItem
+    {
+    }
+
+    [ComImport, Guid("4C766930-EAFD-4F60-835F-645B0AE1F840"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DTabControlPage
+    {
+        [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("4C766930-EAFD-4F60-835F-645B0AE1F840"), CoClass(typeof(TabControlPageClass))]
+    public interface TabControlPage : _DTabControlPage, _DTabControlPageEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DTabControlPageEvents_Event
+    {
+    }
+
+    [ComImport, Guid("B40F4E08-D2C3-4AC2-A0C6-5BF63C80BD9F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ITabManagerMargin
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)]
+        void SetRect(int Left, int Top, int Right, int Bottom);
+    }
+
+    [ComImport, Guid("B40F4E08-D2C3-4AC2-A0C6-5BF63C80BD9F"), CoClass(typeof(TabManagerMarginClass))]
+    public interface TabManagerMargin : ITabManagerMargin
+    {
+    }
+
+    [ComImport, Guid("8A6FBED3-3611-442D-8BA3-B398FF3D7E5D"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface ITabPaintManager
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
+        bool IsColorSupported(XTPTabColorStyle Color);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(20)]
+        void SetIconSize(int cx, int cy);
+    }
+
+    [ComImport, Guid("8A6FBED3-3611-442D-8BA3-B398FF3D7E5D"), CoClass(typeof(TabPaintManagerClass))]
+    public interface TabPaintManager : ITabPaintManager
+    {
+    }
+
+    [ComImport, Guid("0A9F9FA1-8D17-429C-8148-ED9E336147FF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DTaskDialog
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(33)]
+        int ShowDialog();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(34)]
+        void AddButton([MarshalAs(UnmanagedType.BStr)] string Text, int Id);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(35)]
+        void AddRadioButton([MarshalAs(UnmanagedType.BStr)] string Text, int Id);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(36)]
+        void Reset();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(37)]
+        void EnableRadioButton(int Id, bool Enable);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(38)]
+        void EnableButton(int Id, bool Enable);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(39)]
+        void ClickButton(int Id);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(40)]
+        void ClickRadioButton(int Id);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(41)]
+        void SetProgressBarRange(int Min, int Max);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(42)]
+        void StartProgressBarMarquee(bool StartMarquee, int MilliSeconds);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(43)]
+        void AddInputBox();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(49)]
+        bool CreateFromXML([MarshalAs(UnmanagedType.BStr)] string XMLString, [MarshalAs(UnmanagedType.BStr)] string Section, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Parameters);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("0A9F9FA1-8D17-429C-8148-ED9E336147FF"), CoClass(typeof(TaskDialogClass))]
+    public interface TaskDialog : _DTaskDialog, _DTaskDialogEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DTaskDialogEvents_Event
+    {
+    }
+
+    [Guid("8FD1B768-8BC5-4003-983A-0E22DE5D9204")]
+    public enum XTPTabNavigateButton
+    {
+        xtpTabNavigateButtonLeft,
+        xtpTabNavigateButtonRight,
+        xtpTabNavigateButtonClose
+    }
+
+    [Guid("02DCED71-C249-4628-814F-4A6F7D5AB231")]
+    public enum XTPTabNavigateButtonFlags
+    {
+        xtpTabNavigateButtonNone,
+        xtpTabNavigateButtonAlways,
+        xtpTabNavigateButtonAutomatic
+    }
+
+    [Guid("AD6450B5-B208-42B6-97AE-256062004359")]
+    public enum XTPTabColorStyle
+    {
+        xtpTabColorDefault,
+        xtpTabColorFlat,
+        xtpTabColorSystem
     }
 }
