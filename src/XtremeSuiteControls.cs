@@ -392,7 +392,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DPushButtonEvents_Event
     {
     }
@@ -411,7 +410,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DProgressBarEvents_Event
     {
     }
@@ -428,7 +426,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DRadioButtonEvents_Event
     {
     }
@@ -447,7 +444,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DResizerEvents_Event
     {
     }
@@ -464,7 +460,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DSliderEvents_Event
     {
     }
@@ -481,7 +476,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DScrollBarEvents_Event
     {
     }
@@ -528,7 +522,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DTabControlEvents_Event
     {
     }
@@ -561,7 +554,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DTabControlPageEvents_Event
     {
     }
@@ -628,7 +620,6 @@ namespace XtremeSuiteControls
     {
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DTaskDialogEvents_Event
     {
     }

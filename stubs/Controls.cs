@@ -4,41 +4,39 @@ namespace XtremeSuiteControls.Stubs
 {
     using System;
 
-    public class PushButtonStub : _DPushButton
+    public class ControlStub
     {
-        public void AboutBox() => Console.WriteLine("PushButton: about box");
+        public void AboutBox() => Console.WriteLine(GetType().Name.Replace("Stub", ": about box"));
     }
 
-    public class ProgressBarStub : _DProgressBar
+    public class PushButtonStub : ControlStub, _DPushButton
     {
-        public void AboutBox() => Console.WriteLine("ProgressBar: about box");
+    }
+
+    public class ProgressBarStub : ControlStub, _DProgressBar
+    {
         public void RefreshBar() => Console.WriteLine("ProgressBar: bar redrawn");
     }
 
-    public class RadioButtonStub : _DRadioButton
+    public class RadioButtonStub : ControlStub, _DRadioButton
     {
-        public void AboutBox() => Console.WriteLine("RadioButton: about box");
     }
 
-    public class ResizerStub : _DResizer
+    public class ResizerStub : ControlStub, _DResizer
     {
         public void AddControl(string Name, int x, int y, int Width, int Height) =>
             Console.WriteLine($"Resizer: control {Name} at ({x}, {y}), {Width} x {Height}");
-        public void AboutBox() => Console.WriteLine("Resizer: about box");
     }
 
-    public class SliderStub : _DSlider
+    public class SliderStub : ControlStub, _DSlider
     {
-        public void AboutBox() => Console.WriteLine("Slider: about box");
     }
 
-    public class ScrollBarStub : _DScrollBar
+    public class ScrollBarStub : ControlStub, _DScrollBar
     {
-        public void AboutBox() => Console.WriteLine("ScrollBar: about box");
     }
 
-    public class TabControlPageStub : _DTabControlPage
+    public class TabControlPageStub : ControlStub, _DTabControlPage
     {
-        public void AboutBox() => Console.WriteLine("TabControlPage: about box");
     }
 }
