@@ -1,6 +1,7 @@
 namespace XtremeSuiteControls.Example
 {
     using System;
+    using System.IO;
     using System.Runtime.InteropServices;
     using XtremeSuiteControls.Stubs;
 
@@ -27,6 +28,33 @@ namespace XtremeSuiteControls.Example
             resizer.AddControl("Tree", 0, 0, 160, 240);
             resizer.AddControl("List", 160, 0, 160, 240);
             new TabControlPageClass().AboutBox();
+
+            // Settings saved in a section of an XML file, then loaded back.
+            SuiteControlsGlobalSettingsClass settings = new SuiteControlsGlobalSettingsClass();
+            string file = Path.Combine(Path.GetTempPath(), "Example.xml");
+            string title = "Report";
+            int width = 640;
+            PropExchange saving = settings.CreatePropExchange();
+            saving.CreateAsXML(false, "Example");
+            saving.GetSection("Window").ExchangeString("Title", ref title, "");
+            saving.GetSection("Window").ExchangeInt("Width", ref width, 0);
+            saving.SaveToFile(file);
+            PropExchange loading = settings.CreatePropExchange();
+            loading.CreateAsXML(true, "Example");
+            Console.WriteLine($"settings loaded from {file}: {loading.LoadFromFile(file)}");
+            title = null;
+            width = 0;
+            loading.GetSection("Window").ExchangeString("Title", ref title, "none");
+            loading.GetSection("Window").ExchangeInt("Width", ref width, 0);
+            Console.WriteLine($"Window: Title = {title}, Width = {width}");
+
+            // Colours from the INI file of a set of resource images.
+            string ini = Path.Combine(Path.GetTempPath(), "Example.ini");
+            File.WriteAllLines(ini, new[] { "[Colors]", "Back = 255 128 0", "Text = 0 0 128" });
+            ResourceImages images = settings.ResourceImages;
+            bool loaded = images.LoadFromFile("Images.dll", ini);
+            Console.WriteLine($"resource images {images.DllFileName} loaded from {images.IniFileName}: {loaded}");
+            Console.WriteLine($"Back = 0x{images.GetColor("Colors", "Back"):X6}, Text = 0x{images.GetColor("Colors", "Text"):X6}");
         }
     }
 }

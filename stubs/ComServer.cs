@@ -27,6 +27,7 @@ namespace XtremeSuiteControls.Stubs
             [typeof(TabControlClass)] = () => new TabControlStub(),
             [typeof(TabControlPageClass)] = () => new TabControlPageStub(),
             [typeof(TaskDialogClass)] = () => new TaskDialogStub(),
+            [typeof(SuiteControlsGlobalSettingsClass)] = () => new SuiteControlsGlobalSettingsStub(),
         };
 
         [DllImport("ole32.dll")]
@@ -51,6 +52,22 @@ namespace XtremeSuiteControls.Stubs
             finally
             {
                 Marshal.Release(unknown);
+            }
+        }
+
+        /// <summary>
+        /// Runs a stand-in's call that may fail, since no exception may cross the COM boundary.
+        /// </summary>
+        internal static bool Try(Action call)
+        {
+            try
+            {
+                call();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
             }
         }
 
