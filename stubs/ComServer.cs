@@ -38,10 +38,8 @@ namespace XtremeSuiteControls.Stubs
             SetFactory(factory);
         }
 
-        /// <summary>
-        /// Wraps a new stand-in object as the library class T, for tests and the example, which begin
-        /// behind the licence check: every call still runs through the library's declarations.
-        /// </summary>
+        // Wraps a new stand-in as the library class T, for the tests and the example, which begin behind
+        // the licence check: every call still runs through the library's declarations.
         public static T BehindLicenceCheck<T>()
         {
             IntPtr unknown = Marshal.GetIUnknownForObject(classes[typeof(T)]());
@@ -55,9 +53,7 @@ namespace XtremeSuiteControls.Stubs
             }
         }
 
-        /// <summary>
-        /// Runs a stand-in's call that may fail, since no exception may cross the COM boundary.
-        /// </summary>
+        // Runs a stand-in's call that may fail: no exception may cross the COM boundary.
         internal static bool Try(Action call)
         {
             try

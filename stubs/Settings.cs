@@ -38,12 +38,8 @@ namespace XtremeSuiteControls.Stubs
 
         public bool CreateAsXML(bool Loading, string Section) => Create(Loading, Named("Section", Section), null);
 
-        public bool CreateAsRegistry(bool Loading, string Section)
-        {
-            if (!registry.TryGetValue(Section ?? "", out XElement stored))
-                registry[Section ?? ""] = stored = Named("Section", Section);
-            return Create(Loading, stored, null);
-        }
+        public bool CreateAsRegistry(bool Loading, string Section) =>
+            Create(Loading, registry.TryGetValue(Section ?? "", out XElement stored) ? stored : registry[Section ?? ""] = Named("Section", Section), null);
 
         // Saving writes the file at Path now and after every change; loading reads it now.
         public bool CreateAsBinaryFile(bool Loading, string Path) => Loading
@@ -128,13 +124,13 @@ namespace XtremeSuiteControls.Stubs
             string section = "";
             return ComServer.Try(() =>
             {
-                foreach (string line in File.ReadAllLines(IniFileName).Select(text => text.Trim()))
+                foreach (string line in File.ReadAllLines(IniFileName))
                 {
-                    int equals = line.IndexOf('=');
-                    if (line.StartsWith("[") && line.EndsWith("]"))
-                        section = line.Substring(1, line.Length - 2).Trim();
-                    else if (equals > 0 && !line.StartsWith(";"))
-                        values[section + "\n" + line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim();
+                    string[] pair = line.Split(new[] { '=' }, 2);
+                    if (line.Trim().StartsWith("["))
+                        section = line.Trim(' ', '[', ']');
+                    else if (pair.Length == 2)
+                        values[section + "\n" + pair[0].Trim()] = pair[1].Trim();
                 }
             });
         }

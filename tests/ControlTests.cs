@@ -13,22 +13,14 @@ namespace XtremeSuiteControls.Tests
             ComServer.Register();
         }
 
-        /// <summary>
-        /// Runs the calls with standard output caught, and gives back the lines the stand-ins wrote.
-        /// </summary>
+        // The lines that the stand-ins wrote while the calls ran.
         internal static string[] Shown(Action calls)
         {
             TextWriter console = Console.Out;
             StringWriter shown = new StringWriter();
             Console.SetOut(shown);
-            try
-            {
-                calls();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
+            calls();
+            Console.SetOut(console);
             return shown.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
         }
 
