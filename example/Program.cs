@@ -55,6 +55,19 @@ namespace XtremeSuiteControls.Example
             bool loaded = images.LoadFromFile("Images.dll", ini);
             Console.WriteLine($"resource images {images.DllFileName} loaded from {images.IniFileName}: {loaded}");
             Console.WriteLine($"Back = 0x{images.GetColor("Colors", "Back"):X6}, Text = 0x{images.GetColor("Colors", "Text"):X6}");
+
+            // A task dialog with one button disabled, shown; then one built from XML, shown.
+            TaskDialogClass dialog = ComServer.BehindLicenceCheck<TaskDialogClass>();
+            dialog.AddButton("Save", 101);
+            dialog.AddButton("Discard", 102);
+            dialog.AddRadioButton("Keep a copy", 201);
+            dialog.AddRadioButton("Overwrite", 202);
+            dialog.ClickRadioButton(202);
+            dialog.SetProgressBarRange(0, 100);
+            dialog.EnableButton(101, false);
+            Console.WriteLine($"ShowDialog() returned {dialog.ShowDialog()}");
+            dialog.CreateFromXML("<Dialogs><Retry><Button Id='4'>Retry</Button><Button Id='8'>Cancel</Button></Retry></Dialogs>", "Retry");
+            Console.WriteLine($"ShowDialog() returned {dialog.ShowDialog()}");
         }
     }
 }

@@ -4,7 +4,7 @@ namespace XtremeSuiteControls.Stubs
 {
     using System;
 
-    public class TabControlStub : _DTabControl
+    public class TabControlStub : ControlStub, _DTabControl
     {
         public TabControlItem InsertItem(int Index, string Caption, int Child, int Image) => null;
         public void SetImageList(object ImageList) { }
@@ -14,6 +14,5 @@ namespace XtremeSuiteControls.Stubs
         public TabControlItem HitTest(int x, int y) => null;
         public void ShowNavigateButton(XTPTabNavigateButton Button, XTPTabNavigateButtonFlags Flags) { }
         public void GetClientRect(out int Left, out int Top, out int Right, out int Bottom) { Left = Top = Right = Bottom = 0; }
-        public void AboutBox() => Console.WriteLine("TabControl: about box");
     }
 }
