@@ -29,31 +29,29 @@ namespace XtremeSuiteControls.Example
             resizer.AddControl("List", 160, 0, 160, 240);
             new TabControlPageClass().AboutBox();
 
-            // Settings saved in a section of an XML file, then loaded back.
+            // Two settings saved in a section of an XML file, then loaded back.
             SuiteControlsGlobalSettingsClass settings = new SuiteControlsGlobalSettingsClass();
-            string file = Path.Combine(Path.GetTempPath(), "Example.xml");
-            string title = "Report";
+            string file = Path.Combine(Path.GetTempPath(), "Example.xml"), title = "Report";
             int width = 640;
-            PropExchange saving = settings.CreatePropExchange();
-            saving.CreateAsXML(false, "Example");
-            saving.GetSection("Window").ExchangeString("Title", ref title, "");
-            saving.GetSection("Window").ExchangeInt("Width", ref width, 0);
-            saving.SaveToFile(file);
-            PropExchange loading = settings.CreatePropExchange();
-            loading.CreateAsXML(true, "Example");
-            Console.WriteLine($"settings loaded from {file}: {loading.LoadFromFile(file)}");
-            title = null;
-            width = 0;
-            loading.GetSection("Window").ExchangeString("Title", ref title, "none");
-            loading.GetSection("Window").ExchangeInt("Width", ref width, 0);
-            Console.WriteLine($"Window: Title = {title}, Width = {width}");
+            PropExchange exchange = settings.CreatePropExchange();
+            exchange.CreateAsXML(false, "Example");
+            exchange.GetSection("Window").ExchangeString("Title", ref title, "");
+            exchange.GetSection("Window").ExchangeInt("Width", ref width, 0);
+            exchange.SaveToFile(file);
+            exchange = settings.CreatePropExchange();
+            exchange.CreateAsXML(true, "Example");
+            exchange.LoadFromFile(file);
+            string loadedTitle = null;
+            int loadedWidth = 0;
+            exchange.GetSection("Window").ExchangeString("Title", ref loadedTitle, "none");
+            exchange.GetSection("Window").ExchangeInt("Width", ref loadedWidth, 0);
+            Console.WriteLine($"loaded from {file}: Title = {loadedTitle}, Width = {loadedWidth}");
 
-            // Colours from the INI file of a set of resource images.
+            // Two colours from the INI file of a set of resource images.
             string ini = Path.Combine(Path.GetTempPath(), "Example.ini");
             File.WriteAllLines(ini, new[] { "[Colors]", "Back = 255 128 0", "Text = 0 0 128" });
             ResourceImages images = settings.ResourceImages;
-            bool loaded = images.LoadFromFile("Images.dll", ini);
-            Console.WriteLine($"resource images {images.DllFileName} loaded from {images.IniFileName}: {loaded}");
+            images.LoadFromFile("Images.dll", ini);
             Console.WriteLine($"Back = 0x{images.GetColor("Colors", "Back"):X6}, Text = 0x{images.GetColor("Colors", "Text"):X6}");
 
             // A task dialog with one button disabled, shown; then one built from XML, shown.

@@ -3,7 +3,7 @@
 namespace XtremeSuiteControls.Stubs
 {
     using System;
-    using System.Collections.Generic;
+    using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
 
@@ -15,20 +15,6 @@ namespace XtremeSuiteControls.Stubs
         delegate int Factory(ref Guid clsid, ref Guid iid, out IntPtr unknown);
 
         static readonly Factory factory = Create;
-
-        static readonly Dictionary<Type, Func<object>> classes = new Dictionary<Type, Func<object>>
-        {
-            [typeof(PushButtonClass)] = () => new PushButtonStub(),
-            [typeof(ProgressBarClass)] = () => new ProgressBarStub(),
-            [typeof(RadioButtonClass)] = () => new RadioButtonStub(),
-            [typeof(ResizerClass)] = () => new ResizerStub(),
-            [typeof(SliderClass)] = () => new SliderStub(),
-            [typeof(ScrollBarClass)] = () => new ScrollBarStub(),
-            [typeof(TabControlClass)] = () => new TabControlStub(),
-            [typeof(TabControlPageClass)] = () => new TabControlPageStub(),
-            [typeof(TaskDialogClass)] = () => new TaskDialogStub(),
-            [typeof(SuiteControlsGlobalSettingsClass)] = () => new SuiteControlsGlobalSettingsStub(),
-        };
 
         [DllImport("ole32.dll")]
         static extern void SetFactory(Factory factory);
@@ -42,15 +28,10 @@ namespace XtremeSuiteControls.Stubs
         // the licence check: every call still runs through the library's declarations.
         public static T BehindLicenceCheck<T>()
         {
-            IntPtr unknown = Marshal.GetIUnknownForObject(classes[typeof(T)]());
-            try
-            {
-                return (T)Marshal.GetTypedObjectForIUnknown(unknown, typeof(T));
-            }
-            finally
-            {
-                Marshal.Release(unknown);
-            }
+            IntPtr unknown = Marshal.GetIUnknownForObject(Activator.CreateInstance(StandIn(typeof(T))));
+            T wrapped = (T)Marshal.GetTypedObjectForIUnknown(unknown, typeof(T));
+            Marshal.Release(unknown);
+            return wrapped;
         }
 
         // Runs a stand-in's call that may fail: no exception may cross the COM boundary.
@@ -67,21 +48,22 @@ namespace XtremeSuiteControls.Stubs
             }
         }
 
+        // The stand-in for the library class XClass is XStub in this namespace.
+        static Type StandIn(Type type) => Type.GetType($"{typeof(ComServer).Namespace}.{type?.Name.Replace("Class", "Stub")}");
+
         static int Create(ref Guid clsid, ref Guid iid, out IntPtr unknown)
         {
             unknown = IntPtr.Zero;
-            foreach (KeyValuePair<Type, Func<object>> entry in classes)
-            {
-                if (entry.Key.GUID != clsid)
-                    continue;
-                if (entry.Key.GetCustomAttribute<TypeLibTypeAttribute>().Value.HasFlag(TypeLibTypeFlags.FLicensed))
-                    return CLASS_E_NOTLICENSED;
-                IntPtr created = Marshal.GetIUnknownForObject(entry.Value());
-                int result = Marshal.QueryInterface(created, ref iid, out unknown);
-                Marshal.Release(created);
-                return result;
-            }
-            return REGDB_E_CLASSNOTREG;
+            Guid wanted = clsid;
+            Type type = typeof(PropExchange).Assembly.GetTypes().FirstOrDefault(library => library.IsClass && library.GUID == wanted);
+            if (StandIn(type) == null)
+                return REGDB_E_CLASSNOTREG;
+            if (type.GetCustomAttribute<TypeLibTypeAttribute>()?.Value.HasFlag(TypeLibTypeFlags.FLicensed) == true)
+                return CLASS_E_NOTLICENSED;
+            IntPtr created = Marshal.GetIUnknownForObject(Activator.CreateInstance(StandIn(type)));
+            int result = Marshal.QueryInterface(created, ref iid, out unknown);
+            Marshal.Release(created);
+            return result;
         }
     }
 }

@@ -10,7 +10,6 @@ namespace XtremeSuiteControls.Stubs
     {
         XElement dialog = new XElement("TaskDialog");
 
-        // Returns the Id of the clicked button, else of the first enabled one.
         public int ShowDialog()
         {
             Console.WriteLine(dialog.ToString(SaveOptions.DisableFormatting));
@@ -48,7 +47,6 @@ namespace XtremeSuiteControls.Stubs
 
         XElement Find(string kind, int Id) => dialog.Elements(kind).FirstOrDefault(choice => (string)choice.Attribute("Id") == Id.ToString());
 
-        // A click on a disabled or unknown Id changes nothing.
         void Click(string kind, int Id)
         {
             XElement clicked = Find(kind, Id);
