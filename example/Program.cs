@@ -2,6 +2,7 @@ namespace XtremeSuiteControls.Example
 {
     using System;
     using System.IO;
+    using System.Linq;
     using System.Runtime.InteropServices;
     using XtremeSuiteControls.Stubs;
 
@@ -66,6 +67,20 @@ namespace XtremeSuiteControls.Example
             Console.WriteLine($"ShowDialog() returned {dialog.ShowDialog()}");
             dialog.CreateFromXML("<Dialogs><Retry><Button Id='4'>Retry</Button><Button Id='8'>Cancel</Button></Retry></Dialogs>", "Retry");
             Console.WriteLine($"ShowDialog() returned {dialog.ShowDialog()}");
+
+            // Three tabs, one moved; the tab under a point, a miss, and the client area below the row of tabs.
+            TabControlClass tabs = ComServer.BehindLicenceCheck<TabControlClass>();
+            string[] captions = { "Files", "Edit", "Help" };
+            TabControlItem[] items = captions.Select((caption, i) => tabs.InsertItem(i, caption, 0, 0)).ToArray();
+            items[2].Move(0);
+            string Caption(TabControlItem item) => item == null ? "none" : captions[Array.IndexOf(items, item)];
+            Console.WriteLine($"tabs: {string.Join(", ", Enumerable.Range(0, 3).Select(i => Caption(tabs.Item(i))))}");
+            Console.WriteLine($"tab at (60, 10): {Caption(tabs.HitTest(60, 10))}, at (300, 10): {Caption(tabs.HitTest(300, 10))}");
+            tabs.GetClientRect(out int left, out int top, out int right, out int bottom);
+            Console.WriteLine($"client area: {right - left} x {bottom - top}");
+            tabs.ShowNavigateButton(XTPTabNavigateButton.xtpTabNavigateButtonRight, XTPTabNavigateButtonFlags.xtpTabNavigateButtonAlways);
+            new TabPaintManagerClass().SetIconSize(16, 16);
+            new TabManagerMarginClass().SetRect(2, 2, 2, 0);
         }
     }
 }

@@ -98,5 +98,33 @@ namespace XtremeSuiteControls.Tests
             Assert.False(dialog.CreateFromXML("<Ask>", "Ask", null));
             Assert.False(dialog.CreateFromXML("<Dialogs/>", "Ask", null));
         }
+
+        [Fact]
+        public void TabsStandInOneRowAboveTheClientArea()
+        {
+            TabControlClass tabs = ComServer.BehindLicenceCheck<TabControlClass>();
+            TabControlItem files = tabs.InsertItem(0, "Files", 0, 0);
+            TabControlItem help = tabs.InsertItem(1, "Help", 0, 0);
+            TabControlItem edit = tabs.InsertItem(1, "Edit", 0, 0);
+            help.Move(0);
+            Assert.Same(files, tabs.Item(1));
+            Assert.Null(tabs.Item(3));
+            Assert.Same(edit, tabs.HitTest(48 + 56, 10));
+            Assert.Null(tabs.HitTest(48 + 56 + 48, 10));
+            tabs.GetClientRect(out int left, out int top, out int right, out int bottom);
+            Assert.Equal((0, 24, 320, 240), (left, top, right, bottom));
+            tabs.RemoveItem(0);
+            Assert.Same(files, tabs.HitTest(0, 0));
+            tabs.RemoveAll();
+            Assert.Null(tabs.Item(0));
+        }
+
+        [Fact]
+        public void PaintManagerSupportsTheDefinedColorStyles()
+        {
+            TabPaintManagerClass paint = new TabPaintManagerClass();
+            Assert.True(paint.IsColorSupported(XTPTabColorStyle.xtpTabColorFlat));
+            Assert.False(paint.IsColorSupported((XTPTabColorStyle)99));
+        }
     }
 }
