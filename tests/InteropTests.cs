@@ -7,12 +7,12 @@ namespace XtremeSuiteControls.Tests
     using XtremeSuiteControls.Stubs;
     using Xunit;
 
-    public class JobTests
+    public class InteropTests
     {
         // What the stand-ins show, one line each.
         readonly StringWriter shown = new StringWriter();
 
-        public JobTests()
+        public InteropTests()
         {
             ComServer.Register();
             Console.SetOut(shown);
